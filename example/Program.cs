@@ -4,12 +4,6 @@ using Newtonsoft.Json;
 
 // Reads a JSON value into one of the library's enums, as a caller does with a server's reply,
 // and prints the member's name and the JSON that Newtonsoft.Json writes for it.
-if (args.Length != 2)
-{
-    Console.Error.WriteLine("usage: Example <enum name> <JSON value>");
-    return 1;
-}
-
 var enumType = typeof(JTOperatorType).Assembly.GetType(typeof(JTOperatorType).Namespace + "." + args[0]);
 if (enumType == null)
 {
